@@ -6,8 +6,8 @@ using UnityEngine;
 public class LightsOnOff : MonoBehaviour {
 
 
-	private Light leftLight;
-	private Light rightLight;
+	public Light leftLight;
+	public Light rightLight;
 
 	/// <summary>
 	/// Lights start off whatever their scene setting.
